@@ -6,6 +6,157 @@ using AxGTMaskText;
 
 
 namespace AxGTMaskText {
+	/// <summary>
+	/// The wrapper control: hosts the ActiveX control and raises its events, which reach it through
+	/// AxGTMaskTextEventMulticaster, as .NET events.
+	/// </summary>
+	public class AxGTMaskText : AxHost
+	{
+		// The control's class id is not in these files; this GUID is a new one, not the control's.
+		public AxGTMaskText() : base("20876ace-f9a5-4b07-97bd-a5107246f98d")
+		{
+		}
+
+		public event _DMaskEvents_OnValidateEventHandler OnValidate;
+		public event _DMaskEvents_BeforeUpdateEventHandler BeforeUpdate;
+		public event _DMaskEvents_DataReadEventHandler DataRead;
+		public event _DMaskEvents_DataErrorEventHandler DataError;
+		public event _DMaskEvents_InvalidCharEventHandler InvalidChar;
+		public event _DMaskEvents_StatusBarUpdateEventHandler StatusBarUpdate;
+		public event _DMaskEvents_SmartEntryUpdateEventHandler SmartEntryUpdate;
+		public event System.EventHandler ToolTipEnd;
+		public event _DMaskEvents_ToolTipBeginEventHandler ToolTipBegin;
+		public event System.EventHandler EllipsesClick;
+		public event System.EventHandler AfterUpdate;
+		public event _DMaskEvents_AutoCorrectionEventHandler AutoCorrection;
+		public event System.EventHandler Change;
+		public event _DMaskEvents_BeforeLostFocusEventHandler BeforeLostFocus;
+		public event _DMaskEvents_MouseUpEventHandler MouseUpEvent;
+		public event _DMaskEvents_MouseMoveEventHandler MouseMoveEvent;
+		public event _DMaskEvents_MouseDownEventHandler MouseDownEvent;
+		public event _DMaskEvents_KeyUpEventHandler KeyUpEvent;
+		public event _DMaskEvents_KeyPressEventHandler KeyPressEvent;
+		public event _DMaskEvents_KeyDownEventHandler KeyDownEvent;
+		public event _DMaskEvents_ErrorEventHandler Error;
+		public event System.EventHandler DblClick;
+		public event System.EventHandler ClickEvent;
+
+		internal void RaiseOnOnValidate(object sender, _DMaskEvents_OnValidateEvent e)
+		{
+			OnValidate?.Invoke(sender, e);
+		}
+
+		internal void RaiseOnBeforeUpdate(object sender, _DMaskEvents_BeforeUpdateEvent e)
+		{
+			BeforeUpdate?.Invoke(sender, e);
+		}
+
+		internal void RaiseOnDataRead(object sender, _DMaskEvents_DataReadEvent e)
+		{
+			DataRead?.Invoke(sender, e);
+		}
+
+		internal void RaiseOnDataError(object sender, _DMaskEvents_DataErrorEvent e)
+		{
+			DataError?.Invoke(sender, e);
+		}
+
+		internal void RaiseOnInvalidChar(object sender, _DMaskEvents_InvalidCharEvent e)
+		{
+			InvalidChar?.Invoke(sender, e);
+		}
+
+		internal void RaiseOnStatusBarUpdate(object sender, _DMaskEvents_StatusBarUpdateEvent e)
+		{
+			StatusBarUpdate?.Invoke(sender, e);
+		}
+
+		internal void RaiseOnSmartEntryUpdate(object sender, _DMaskEvents_SmartEntryUpdateEvent e)
+		{
+			SmartEntryUpdate?.Invoke(sender, e);
+		}
+
+		internal void RaiseOnToolTipEnd(object sender, System.EventArgs e)
+		{
+			ToolTipEnd?.Invoke(sender, e);
+		}
+
+		internal void RaiseOnToolTipBegin(object sender, _DMaskEvents_ToolTipBeginEvent e)
+		{
+			ToolTipBegin?.Invoke(sender, e);
+		}
+
+		internal void RaiseOnEllipsesClick(object sender, System.EventArgs e)
+		{
+			EllipsesClick?.Invoke(sender, e);
+		}
+
+		internal void RaiseOnAfterUpdate(object sender, System.EventArgs e)
+		{
+			AfterUpdate?.Invoke(sender, e);
+		}
+
+		internal void RaiseOnAutoCorrection(object sender, _DMaskEvents_AutoCorrectionEvent e)
+		{
+			AutoCorrection?.Invoke(sender, e);
+		}
+
+		internal void RaiseOnChange(object sender, System.EventArgs e)
+		{
+			Change?.Invoke(sender, e);
+		}
+
+		internal void RaiseOnBeforeLostFocus(object sender, _DMaskEvents_BeforeLostFocusEvent e)
+		{
+			BeforeLostFocus?.Invoke(sender, e);
+		}
+
+		internal void RaiseOnMouseUpEvent(object sender, _DMaskEvents_MouseUpEvent e)
+		{
+			MouseUpEvent?.Invoke(sender, e);
+		}
+
+		internal void RaiseOnMouseMoveEvent(object sender, _DMaskEvents_MouseMoveEvent e)
+		{
+			MouseMoveEvent?.Invoke(sender, e);
+		}
+
+		internal void RaiseOnMouseDownEvent(object sender, _DMaskEvents_MouseDownEvent e)
+		{
+			MouseDownEvent?.Invoke(sender, e);
+		}
+
+		internal void RaiseOnKeyUpEvent(object sender, _DMaskEvents_KeyUpEvent e)
+		{
+			KeyUpEvent?.Invoke(sender, e);
+		}
+
+		internal void RaiseOnKeyPressEvent(object sender, _DMaskEvents_KeyPressEvent e)
+		{
+			KeyPressEvent?.Invoke(sender, e);
+		}
+
+		internal void RaiseOnKeyDownEvent(object sender, _DMaskEvents_KeyDownEvent e)
+		{
+			KeyDownEvent?.Invoke(sender, e);
+		}
+
+		internal void RaiseOnError(object sender, _DMaskEvents_ErrorEvent e)
+		{
+			Error?.Invoke(sender, e);
+		}
+
+		internal void RaiseOnDblClick(object sender, System.EventArgs e)
+		{
+			DblClick?.Invoke(sender, e);
+		}
+
+		internal void RaiseOnClickEvent(object sender, System.EventArgs e)
+		{
+			ClickEvent?.Invoke(sender, e);
+		}
+	}
+
 	public class _DMaskEvents_OnValidateEvent{
   	public string text;
     public bool valid;
@@ -120,6 +271,64 @@ namespace AxGTMaskText {
   	public _DMaskEvents_KeyDownEvent(short keyCode, short shift){
   		this.keyCode = keyCode;
       this.shift = shift;
+   }
+  }
+
+	public class _DMaskEvents_MouseUpEvent{
+  	public short button;
+    public short shift;
+    public int x;
+    public int y;
+  	public _DMaskEvents_MouseUpEvent(short button, short shift, int x, int y){
+  		this.button = button;
+      this.shift = shift;
+      this.x = x;
+      this.y = y;
+   }
+  }
+
+	public class _DMaskEvents_MouseMoveEvent{
+  	public short button;
+    public short shift;
+    public int x;
+    public int y;
+  	public _DMaskEvents_MouseMoveEvent(short button, short shift, int x, int y){
+  		this.button = button;
+      this.shift = shift;
+      this.x = x;
+      this.y = y;
+   }
+  }
+
+	public class _DMaskEvents_MouseDownEvent{
+  	public short button;
+    public short shift;
+    public int x;
+    public int y;
+  	public _DMaskEvents_MouseDownEvent(short button, short shift, int x, int y){
+  		this.button = button;
+      this.shift = shift;
+      this.x = x;
+      this.y = y;
+   }
+  }
+
+	public class _DMaskEvents_ErrorEvent{
+  	public short number;
+    public string description;
+    public int scode;
+    public string source;
+    public string helpFile;
+    public int helpContext;
+    public bool cancelDisplay;
+  	public _DMaskEvents_ErrorEvent(short number, string description, int scode, string source, string helpFile, int helpContext, bool cancelDisplay){
+  		this.number = number;
+      this.description = description;
+      this.scode = scode;
+      this.source = source;
+      this.helpFile = helpFile;
+      this.helpContext = helpContext;
+      this.cancelDisplay = cancelDisplay;
    }
   }
 
