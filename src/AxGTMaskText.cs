@@ -12,6 +12,10 @@ namespace AxGTMaskText {
 	/// </summary>
 	public class AxGTMaskText : AxHost
 	{
+		private AxGTMaskTextEventMulticaster eventMulticaster;
+
+		private AxHost.ConnectionPointCookie cookie;
+
 		// The control's class id is not in these files; this GUID is a new one, not the control's.
 		public AxGTMaskText() : base("20876ace-f9a5-4b07-97bd-a5107246f98d")
 		{
@@ -40,6 +44,25 @@ namespace AxGTMaskText {
 		public event _DMaskEvents_ErrorEventHandler Error;
 		public event System.EventHandler DblClick;
 		public event System.EventHandler ClickEvent;
+
+		protected override void CreateSink()
+		{
+			try {
+				eventMulticaster = new AxGTMaskTextEventMulticaster(this);
+				cookie = new AxHost.ConnectionPointCookie(GetOcx(), eventMulticaster, typeof(GTMaskText._DMaskEvents));
+			}
+			catch (System.Exception) {
+			}
+		}
+
+		protected override void DetachSink()
+		{
+			try {
+				cookie.Disconnect();
+			}
+			catch (System.Exception) {
+			}
+		}
 
 		internal void RaiseOnOnValidate(object sender, _DMaskEvents_OnValidateEvent e)
 		{
