@@ -1,8 +1,5 @@
 using System;
-using System.Drawing.Design;
 using System.Windows.Forms;
-
-using AxGTMaskText;
 
 
 namespace AxGTMaskText {
